@@ -385,8 +385,37 @@ namespace PelsaZa.SGE.Aplicacao {
             this.mn3098.Text = "Relatórios";
             this.mn3098.Index = 141;
             // 
+            // tempo
+            // 
+            this.tempo = new System.Windows.Forms.Timer(this.components);
+            this.tempo.Interval = 60000;
+            this.tempo.Tick += new System.EventHandler(this.tempo_Tick);
+            // 
+            // lblEmpresaCorrente
+            // 
+            this.lblEmpresaCorrente = new System.Windows.Forms.Label();
+            this.lblEmpresaCorrente.AutoSize = true;
+            this.lblEmpresaCorrente.Location = new System.Drawing.Point(8, 8);
+            this.TelosTools2Ctrl.Controls.Add(this.lblEmpresaCorrente);
+            // 
+            // PanelMSG
+            // 
+            this.PanelMSG = new System.Windows.Forms.Panel();
+            this.imgMSG = new System.Windows.Forms.Label();
+            this.AvisoMSG = new System.Windows.Forms.Label();
+            this.imgMSG.BackColor = System.Drawing.Color.Gold;
+            this.imgMSG.SetBounds(8, 7, 16, 16);
+            this.AvisoMSG.AutoSize = true;
+            this.AvisoMSG.Location = new System.Drawing.Point(30, 8);
+            this.PanelMSG.Controls.Add(this.imgMSG);
+            this.PanelMSG.Controls.Add(this.AvisoMSG);
+            this.PanelMSG.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PanelMSG.Visible = false;
+            this.TelosTools3Ctrl.Controls.Add(this.PanelMSG);
+            // 
             // FrmSGE
             // 
+            this.MdiChildActivate += new System.EventHandler(this.FrmSGE_MdiChildActivate);
             this.Name = "FrmSGE";
             this.Text = "NETi";
             this.Size = new System.Drawing.Size(1024, 768);

@@ -14,7 +14,6 @@ using Telos.Collections;
 using Telos.Client.Presentation.Forms;
 using Telos.Client.Context;
 using Telos.Client.Component;
-using Telos.Client.Selecionador;
 
 
 namespace PelsaZa.SGE.Aplicacao

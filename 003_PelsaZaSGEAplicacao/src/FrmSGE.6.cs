@@ -1,13 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Telos.Client;
 using Telos.Client.Presentation.Forms;
-using Telos.Client.Report;
-using Telos.Client.Export;
 using System.Reflection.Emit;
-using Telos.Base;
-using Telos.Base.DataComponent;
 
 namespace PelsaZa.SGE.Aplicacao {
 	public partial class FrmSGE : FrmTelosMain, IFrmTelosMain, IFrmTelos, IDisposable, IFrmTelosNet

@@ -4,7 +4,6 @@ namespace PelsaZa.SGE.Aplicacao
     using System.Data;
     using System.Resources;
     using System.Windows.Forms;
-    using Telos.Client;
     using Telos.Client.Component;
     using Telos.Client.Context;
     using Telos.Client.Presentation.Forms;
@@ -1949,6 +1948,8 @@ namespace PelsaZa.SGE.Aplicacao
         private Label imgMSG;
         private Panel PanelMSG;
         private Label AvisoMSG;
+        private System.Windows.Forms.Timer tempo;
+        private System.Collections.ArrayList botoesModulos = new System.Collections.ArrayList();
         /// <summary>
         /// This is a container for components that need disposing. It is null until created, so
         /// disposal code must check for null before it calls Dispose on it.

@@ -8,27 +8,92 @@
  * handlers, the timer and the title all rely on that one telosThread object.
  */
 using System;
+using System.Collections;
+using System.Drawing;
 using System.Windows.Forms;
 
-using Telos;
-using Telos.ORM;
-using Telos.Context;
 using Telos.Collections;
-using Telos.Client;
-using Telos.Exceptions;
 using Telos.Messaging;
 using Telos.Client.Component;
 using Telos.Client.Context;
 using Telos.Client.Messaging;
 using Telos.Client.Presentation.Forms;
-using Telos.Client.Presentation.Accessibility;
 
-using Telos.Client.Presentation.Forms.NetControls;
+using PelsaZa.SGE.ControleCl;
 
 namespace PelsaZa.SGE.Aplicacao
 {
 	public partial class FrmSGE : FrmTelosMain
 	{
+    /// <summary>
+    /// Cria a janela principal sobre o contexto do Telos. O nome do sistema é o título que
+    /// InitializeComponentPart5 dá à janela, com a versão.
+    /// </summary>
+    public FrmSGE(TelosThreadContext thread) : base(thread)
+    {
+      InitializeComponent();
+      this.telosThread = thread;
+      this.telosOptions = thread.Options;
+      this.nomeSistema = this.Text + " " + VERSAO;
+      this.SessionOpened += delegate { OcultarComandoEsqueciSenha(); };
+      CriarBotoesModulos();
+    }
+
+    /// <summary>
+    /// Cria um BotaoModulo para cada controle de menu de módulo, em três colunas no LeftPanel. Um
+    /// clique dentro de um botão põe na barra de menus os menus do seu módulo.
+    /// </summary>
+    private void CriarBotoesModulos()
+    {
+      ArrayList controles = new ArrayList();
+      foreach (Type tipo in typeof(ControleMenuSGE).Assembly.GetTypes())
+      {
+        if (tipo.IsSubclassOf(typeof(ControleMenuSGE)) && !tipo.IsAbstract)
+          controles.Add(Activator.CreateInstance(tipo));
+      }
+      for (int i = 0; i < controles.Count; i++)
+      {
+        Rectangle retangulo = RetanguloBotao(i);
+        botoesModulos.Add(new BotaoModulo((ControleMenuSGE)controles[i], retangulo.X, retangulo.Y));
+      }
+      this.LeftPanel.Paint += new PaintEventHandler(this.LeftPanel_Paint);
+      this.LeftPanel.MouseClick += new MouseEventHandler(this.LeftPanel_MouseClick);
+    }
+
+    /// <summary>
+    /// Retângulo do i-ésimo botão: o tamanho padrão de BotaoModulo (100 x 40), com 4 pontos entre
+    /// os botões, já que ContemPonto inclui as bordas.
+    /// </summary>
+    private static Rectangle RetanguloBotao(int i)
+    {
+      return new Rectangle(5 + (i % 3) * 104, 5 + (i / 3) * 44, 100, 40);
+    }
+
+    /// <summary>
+    /// A arte que mostrava os botões é um marcador em branco, então cada botão é desenhado aqui.
+    /// </summary>
+    private void LeftPanel_Paint(object sender, PaintEventArgs e)
+    {
+      for (int i = 0; i < botoesModulos.Count; i++)
+      {
+        Rectangle retangulo = RetanguloBotao(i);
+        e.Graphics.DrawRectangle(Pens.SteelBlue, retangulo);
+        e.Graphics.DrawString(((BotaoModulo)botoesModulos[i]).Nome, this.LeftPanel.Font, Brushes.Black, retangulo);
+      }
+    }
+
+    private void LeftPanel_MouseClick(object sender, MouseEventArgs e)
+    {
+      foreach (BotaoModulo botao in botoesModulos)
+      {
+        if (botao.ContemPonto(e.X, e.Y))
+        {
+          ((ITelosSubTreeManipulator)this).ShowSubTrees(botao.callbackCriarMenu());
+          return;
+        }
+      }
+    }
+
     /// <summary>
     /// Handles one menu command by opening the module stored under its own key. The number in the
     /// method name and the number in the "mn:" key are kept equal here and in every handler below,
@@ -784,6 +849,22 @@ namespace PelsaZa.SGE.Aplicacao
       // check is skipped for that tick.
       this.telosThread.OpenSession(usuario,senha,grupo);
       VerificarMensagens();
+    }
+
+    /// <summary>
+    /// Mostra no PanelMSG quantas mensagens não lidas o usuário da sessão tem, com a última na dica
+    /// do aviso; sem nenhuma, o aviso fica escondido.
+    /// </summary>
+    private void VerificarMensagens()
+    {
+      TelosMessage[] mensagens = new TelosMessenger(this.telosThread).GetUnreadMessages();
+      this.PanelMSG.Visible = mensagens.Length > 0;
+      if (mensagens.Length > 0)
+      {
+        TelosMessage ultima = mensagens[mensagens.Length - 1];
+        this.AvisoMSG.Text = "Você tem " + mensagens.Length + " mensagem(ns) não lida(s)";
+        this.TelosTipCtrl.SetToolTip(this.AvisoMSG, ultima.From + ": " + ultima.Text);
+      }
     }
 
     /// <summary>

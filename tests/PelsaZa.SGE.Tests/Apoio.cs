@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using PelsaZa.SGE.Aplicacao;
+using Xunit;
+
+// The forms share one X display: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PelsaZa.SGE.Tests
+{
+	/// <summary>
+	/// Test helpers: a copy of the stand-in's sample server data, the main window as Program starts
+	/// it, and the form's private members.
+	/// </summary>
+	internal static class Apoio
+	{
+		public static string CopiaDados()
+		{
+			string copia = Path.Combine(Path.GetTempPath(), "servidor-" + Guid.NewGuid().ToString("N") + ".xml");
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "servidor.xml"), copia);
+			return copia;
+		}
+
+		public static FrmSGE Abrir(string dados)
+		{
+			FrmSGE frm = Program.Iniciar(dados);
+			frm.Show();
+			Application.DoEvents();
+			return frm;
+		}
+
+		public static T Campo<T>(object objeto, string nome)
+		{
+			return (T)objeto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(objeto);
+		}
+	}
+}
