@@ -31,9 +31,33 @@ namespace PelsaZa.SGE.Tests
 			return frm;
 		}
 
+		/// <summary>
+		/// Types user and password into the login boxes and presses the login command.
+		/// </summary>
+		public static void Entrar(FrmSGE frm, string usuario, string senha)
+		{
+			frm.LoginUserCtrl.Text = usuario;
+			frm.LoginPwdCtrl.Text = senha;
+			foreach (Control controle in frm.TelosTools1Ctrl.Controls)
+			{
+				if (controle.Text == "Entrar")
+					((Button)controle).PerformClick();
+			}
+			Application.DoEvents();
+		}
+
 		public static T Campo<T>(object objeto, string nome)
 		{
 			return (T)objeto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(objeto);
+		}
+
+		/// <summary>
+		/// Calls a protected or private method, such as a control's OnMouseClick.
+		/// </summary>
+		public static void Chamar(Type tipo, object objeto, string metodo, params object[] argumentos)
+		{
+			tipo.GetMethod(metodo, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).Invoke(objeto, argumentos);
+			Application.DoEvents();
 		}
 	}
 }
