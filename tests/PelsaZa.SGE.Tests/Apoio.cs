@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using PelsaZa.SGE.Aplicacao;
@@ -38,12 +39,49 @@ namespace PelsaZa.SGE.Tests
 		{
 			frm.LoginUserCtrl.Text = usuario;
 			frm.LoginPwdCtrl.Text = senha;
-			foreach (Control controle in frm.TelosTools1Ctrl.Controls)
-			{
-				if (controle.Text == "Entrar")
-					((Button)controle).PerformClick();
-			}
+			((Button)Comando(frm, "Entrar")).PerformClick();
 			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs the command that opens a modal dialog of type T, acts on the dialog once it is shown,
+		/// closes it if it is still open, and rethrows here what the action threw.
+		/// </summary>
+		public static void NoDialogo<T>(Form dono, Action abrir, Action<T> agir) where T : Form
+		{
+			Exception erro = null;
+			bool agiu = false;
+			MethodInvoker acao = null;
+			acao = delegate
+			{
+				T dialogo = Application.OpenForms.OfType<T>().FirstOrDefault();
+				if (dialogo == null || !dialogo.Visible)
+				{
+					dono.BeginInvoke(acao);
+					return;
+				}
+				agiu = true;
+				try
+				{
+					agir(dialogo);
+				}
+				catch (Exception e)
+				{
+					erro = e;
+				}
+				if (dialogo.Visible)
+					dialogo.Close();
+			};
+			dono.BeginInvoke(acao);
+			abrir();
+			if (erro != null)
+				throw erro;
+			Assert.True(agiu, "the dialog did not open");
+		}
+
+		public static Control Comando(FrmSGE frm, string texto)
+		{
+			return frm.TelosTools1Ctrl.Controls.Cast<Control>().Single(controle => controle.Text == texto);
 		}
 
 		public static T Campo<T>(object objeto, string nome)
