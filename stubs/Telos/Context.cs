@@ -146,7 +146,7 @@ namespace Telos.Client.Context
 		}
 
 		public int FormWidth { get { return 400; } }
-		public int FormHeight { get { return 190; } }
+		public int FormHeight { get { return 150; } }
 		public Point FormLocation { get { return new Point(160, 120); } }
 
 		public string HelpText { get { return "Ajuda"; } }
