@@ -459,12 +459,14 @@ namespace Pellelix.Utilities2
                 eprocess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden; // Muy importante
                 eprocess.StartInfo.CreateNoWindow = true; // Muy importante
                 eprocess.Start();
-                // Both output streams are read only after the process exits. A child that fills a
-                // redirected pipe buffer blocks on its write, and this wait then never returns.
+                // Both output streams are read while the process runs (standard error on another
+                // thread), so a child that fills a redirected pipe buffer is not left blocked on its
+                // write.
+                System.Threading.Tasks.Task<string> vErrRead = eprocess.StandardError.ReadToEndAsync();
+                vOutMsg = eprocess.StandardOutput.ReadToEnd();
+                vErrMsg = vErrRead.Result;
                 eprocess.WaitForExit();
                 //
-                vOutMsg = eprocess.StandardOutput.ReadToEnd();
-                vErrMsg = eprocess.StandardError.ReadToEnd();
                 vExitcode = eprocess.ExitCode;
                 //
                 if (vExitcode == 0)

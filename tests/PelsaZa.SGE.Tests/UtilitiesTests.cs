@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 using Pellelix.Utilities2;
 using Xunit;
 
@@ -86,6 +87,8 @@ namespace PelsaZa.SGE.Tests
 		{
 			Utilities util = new Utilities();
 			Assert.True(util.Execute("/bin/sh", windir, "-c \"exit 0\""));
+			// More output than a pipe holds must not leave the command waiting on its write.
+			Assert.True(Task.Run(() => util.Execute("/bin/sh", windir, "-c \"seq 1 100000\"")).Wait(TimeSpan.FromSeconds(60)));
 			Assert.False(util.Execute("/bin/sh", windir, "-c \"echo saida; echo erro >&2; exit 3\""));
 			Assert.Equal(200, util.NErr);
 			Assert.Equal("#3 erro\n" + Environment.NewLine + "saida\n", util.ErrDescription);
