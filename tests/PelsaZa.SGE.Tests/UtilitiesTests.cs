@@ -83,12 +83,14 @@ namespace PelsaZa.SGE.Tests
 		}
 
 		[Fact]
-		public void ExecuteRelataCodigoDeSaidaESaidas()
+		public async Task ExecuteRelataCodigoDeSaidaESaidas()
 		{
 			Utilities util = new Utilities();
 			Assert.True(util.Execute("/bin/sh", windir, "-c \"exit 0\""));
 			// More output than a pipe holds must not leave the command waiting on its write.
-			Assert.True(Task.Run(() => util.Execute("/bin/sh", windir, "-c \"seq 1 100000\"")).Wait(TimeSpan.FromSeconds(60)));
+			Task<bool> grande = Task.Run(() => util.Execute("/bin/sh", windir, "-c \"seq 1 100000\""));
+			Assert.Same(grande, await Task.WhenAny(grande, Task.Delay(TimeSpan.FromSeconds(60))));
+			Assert.True(await grande);
 			Assert.False(util.Execute("/bin/sh", windir, "-c \"echo saida; echo erro >&2; exit 3\""));
 			Assert.Equal(200, util.NErr);
 			Assert.Equal("#3 erro\n" + Environment.NewLine + "saida\n", util.ErrDescription);
