@@ -45,16 +45,13 @@ namespace PelsaZa.SGE.Aplicacao
     /// </summary>
     private void CriarBotoesModulos()
     {
-      ArrayList controles = new ArrayList();
       foreach (Type tipo in typeof(ControleMenuSGE).Assembly.GetTypes())
       {
         if (tipo.IsSubclassOf(typeof(ControleMenuSGE)) && !tipo.IsAbstract)
-          controles.Add(Activator.CreateInstance(tipo));
-      }
-      for (int i = 0; i < controles.Count; i++)
-      {
-        Rectangle retangulo = RetanguloBotao(i);
-        botoesModulos.Add(new BotaoModulo((ControleMenuSGE)controles[i], retangulo.X, retangulo.Y));
+        {
+          Rectangle retangulo = RetanguloBotao(botoesModulos.Count);
+          botoesModulos.Add(new BotaoModulo((ControleMenuSGE)Activator.CreateInstance(tipo), retangulo.X, retangulo.Y));
+        }
       }
       this.LeftPanel.Paint += new PaintEventHandler(this.LeftPanel_Paint);
       this.LeftPanel.MouseClick += new MouseEventHandler(this.LeftPanel_MouseClick);

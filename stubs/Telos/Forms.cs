@@ -86,8 +86,8 @@ namespace Telos.Client.Presentation.Forms
 				button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 				tools1.Controls.Add(button);
 			}
-			close.Text = "Fechar";
-			help.Text = "Ajuda";
+			close.Text = thread.Presentation.CloseText;
+			help.Text = thread.Presentation.HelpText;
 			close.Location = new Point(tools1.Width - close.Width - 4, 4);
 			help.Location = new Point(close.Left - help.Width - 4, 4);
 			close.Click += delegate { Close(); };

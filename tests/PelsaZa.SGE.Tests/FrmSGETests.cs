@@ -108,16 +108,23 @@ namespace PelsaZa.SGE.Tests
 			}
 		}
 
+		/// <summary>
+		/// The rectangle FrmSGE gave the button of the module with this code.
+		/// </summary>
+		private static Rectangle Botao(FrmSGE frm, string codigo)
+		{
+			int indice = Apoio.Campo<ArrayList>(frm, "botoesModulos").Cast<BotaoModulo>().ToList().FindIndex(b => b.Codigo == codigo);
+			return (Rectangle)typeof(FrmSGE).GetMethod("RetanguloBotao", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { indice });
+		}
+
 		[Fact]
 		public void BotaoDoModuloPoeSeusMenusNaBarraEUmCliqueForaNaoMudaNada()
 		{
 			using (FrmSGE frm = Apoio.Abrir(Apoio.CopiaDados()))
 			{
 				Apoio.Entrar(frm, "admin", "admin");
-				ArrayList botoes = Apoio.Campo<ArrayList>(frm, "botoesModulos");
-				Assert.Equal(31, botoes.Count);
-				int ct = botoes.Cast<BotaoModulo>().ToList().FindIndex(b => b.Codigo == "CT");
-				Rectangle retangulo = (Rectangle)typeof(FrmSGE).GetMethod("RetanguloBotao", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { ct });
+				Assert.Equal(31, Apoio.Campo<ArrayList>(frm, "botoesModulos").Count);
+				Rectangle retangulo = Botao(frm, "CT");
 
 				Apoio.Chamar(typeof(Control), frm.LeftPanel, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, retangulo.Right, retangulo.Bottom, 0));
 				Assert.Equal(new[] { "Parâmetros Básicos", "Cadastros", "Movimentações", "Relatórios" }, Barra(frm));
@@ -125,8 +132,7 @@ namespace PelsaZa.SGE.Tests
 				Apoio.Chamar(typeof(Control), frm.LeftPanel, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 107, 20, 0));
 				Assert.Equal(new[] { "Parâmetros Básicos", "Cadastros", "Movimentações", "Relatórios" }, Barra(frm));
 
-				int ae = botoes.Cast<BotaoModulo>().ToList().FindIndex(b => b.Codigo == "AE");
-				retangulo = (Rectangle)typeof(FrmSGE).GetMethod("RetanguloBotao", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { ae });
+				retangulo = Botao(frm, "AE");
 				Apoio.Chamar(typeof(Control), frm.LeftPanel, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, retangulo.X + 10, retangulo.Y + 10, 0));
 				Assert.Equal(new[] { "Cadastros Básicos", "Controle", "Faturamento" }, Barra(frm));
 				Apoio.Campo<MenuItem>(frm, "mn2785").PerformClick();
