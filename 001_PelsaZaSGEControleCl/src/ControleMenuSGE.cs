@@ -250,6 +250,7 @@ namespace PelsaZa.SGE.ControleCl
 			hash.Add("PF", "Produção dos Fornos");
 			hash.Add("RQ", "Controle de Registros da Qualidade");
 			hash.Add("PA", "Recibos de Pagamentos de Autônomos");
+			hash.Add("SF", "SPED FISCAL");
 			hash.Add("SP", "SPED PIS/COFINS");
 			hash.Add("VD", "Vendas");
 

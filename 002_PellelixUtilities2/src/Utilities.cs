@@ -305,8 +305,7 @@ namespace Pellelix.Utilities2
             {
                 vService = new ServiceController(Service);
                 //
-                if (vService.Status != ServiceControllerStatus.Stopped
-                    && vService.CanStop == true)
+                if (vService.Status != ServiceControllerStatus.Stopped)
                 {
                     vResult = true;
                     // On success the status text is still placed in ErrDescription while NErr
@@ -442,9 +441,11 @@ namespace Pellelix.Utilities2
             string vOutMsg = string.Empty;
             ClearErr();
             //
+            Process eprocess = null;
+            //
             try
             {
-                Process eprocess = new Process();
+                eprocess = new Process();
                 eprocess.StartInfo.FileName = Command;
                 eprocess.StartInfo.Arguments = Args;
                 eprocess.StartInfo.WorkingDirectory = WorkDir;
@@ -486,6 +487,11 @@ namespace Pellelix.Utilities2
             {
                 mNerr = 201;
                 mErrDescription = vError.Message.ToString();
+            }
+            //
+            if (eprocess != null)
+            {
+                eprocess.Close();
             }
             return vResult;
         }

@@ -11,9 +11,10 @@ namespace PelsaZa.SGE.Tests
 		public void ObterModulosListaOsModulos()
 		{
 			var modulos = ControleMenuSGE.ObterModulos();
-			Assert.Equal(30, modulos.Count);
+			Assert.Equal(31, modulos.Count);
 			Assert.Equal("Contabilidade", modulos["CT"]);
 			Assert.Equal("Auto Estoque", modulos["AE"]);
+			Assert.Equal(new ControleMenuSpedFiscal().NomeModulo, modulos["SF"]);
 		}
 
 		[Fact]
