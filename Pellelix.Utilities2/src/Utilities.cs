@@ -215,7 +215,7 @@ namespace Pellelix.Utilities2
                 // Any failure outside the inner try blocks sets error 10 and leaves the remaining
                 // fields at their defaults, so the object is still usable but partly empty.
                 mNerr = 10;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
         }
         ~Utilities()
@@ -287,7 +287,7 @@ namespace Pellelix.Utilities2
             catch (Exception vError)
             {
                 mNerr = 700;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
             //
             if (vServices != null) { vServices = null; }
@@ -321,7 +321,7 @@ namespace Pellelix.Utilities2
             catch (Exception vError)
             {
                 mNerr = 700;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
             //
             if (vService != null)
@@ -360,7 +360,7 @@ namespace Pellelix.Utilities2
             catch (Exception vError)
             {
                 mNerr = 750;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
             //
             if (vService != null)
@@ -397,7 +397,7 @@ namespace Pellelix.Utilities2
             catch (Exception vError)
             {
                 mNerr = 760;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
             //
             if (vService != null)
@@ -411,8 +411,6 @@ namespace Pellelix.Utilities2
         public bool ProcessIsRun(string ProcessName)
         {
             bool vIsRun = false;
-            string vQuery = string.Empty;
-            string mSelect = string.Empty;
             ClearErr();
             //
             try
@@ -428,7 +426,7 @@ namespace Pellelix.Utilities2
             catch (Exception vError)
             {
                 mNerr = 210;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
             //
             return vIsRun;
@@ -486,7 +484,7 @@ namespace Pellelix.Utilities2
             catch (Exception vError)
             {
                 mNerr = 201;
-                mErrDescription = vError.Message.ToString();
+                mErrDescription = vError.Message;
             }
             //
             if (eprocess != null)
