@@ -1,14 +1,13 @@
 /*
  * Opens a configured menu option whenever one of the main window's menu entries is clicked. Each
  * handler builds its key from the literal "mn:" plus the digits in its own name, reads that entry
- * from telosOptions viewed as a Hashtable, and gives the result, as a TelosMenu, to a new
+ * from telosOptions, and gives the result, as a TelosMenu, to a new
  * TelosMenuThread opened against telosThread. The handlers share no state with one another. Each
  * reads the two fields telosOptions and telosThread at the moment of the click. Inside every
  * handler the order is fixed: create the menu thread, assign Menu, call Open, and dispose when the
  * using block ends.
  */
 using System;
-using System.Collections;
 using System.Windows.Forms;
 using Telos.Collections;
 using Telos.Client.Presentation.Forms;
@@ -33,11 +32,9 @@ namespace PelsaZa.SGE.Aplicacao
             // created here outlives the click that made it.
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                // The direct cast throws InvalidCastException if telosOptions holds anything other
-                // than a Hashtable, and a null telosOptions makes the indexer throw
-                // NullReferenceException. The as operator then turns an entry of the wrong type
-                // into null instead of throwing.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:275"] as TelosMenu;
+                // A null telosOptions makes the indexer throw NullReferenceException. The as
+                // operator turns an entry of the wrong type into null instead of throwing.
+                menuThread.Menu = telosOptions["mn:275"] as TelosMenu;
                 // Menu is assigned before this call, so the object already carries the chosen
                 // option when it is opened. telosThread is read here, at click time, so the
                 // context that field holds at that moment is the one passed.
@@ -56,7 +53,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Hashtable's indexer returns null for an absent key instead of throwing. If
                 // "mn:2750" is not in the table, Menu is set to null and Open is still called.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2750"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2750"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -68,7 +65,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // For instance, the key is exactly "mn:2751". If the table maps it to a TelosMenu,
                 // that object becomes Menu. If it maps it to some other type, as yields null, the
                 // same result as an absent key.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2751"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2751"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -80,7 +77,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // If the table uses the default comparer, string keys match ordinally and
                 // case-sensitively. An entry stored as "MN:2752", or with a trailing space, would
                 // then not be found by this literal.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2752"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2752"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -92,7 +89,7 @@ namespace PelsaZa.SGE.Aplicacao
             // telosThread are common to them.
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2753"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2753"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -104,7 +101,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The lookup runs again on every click and is never cached. An entry added to or
                 // replaced in telosOptions between clicks is picked up by the next click on this
                 // item.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2754"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2754"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -116,7 +113,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The key literal and the method name must stay in step. If one is renumbered
                 // without the other, the item opens the option stored under the literal, not the
                 // one the method name suggests.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2755"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2755"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -128,7 +125,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // Windows Forms raises Click on the UI thread, so this table read and the call to
                 // Open run there. Anything Open does synchronously holds up the window until it
                 // returns.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2756"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2756"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -140,7 +137,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The key is a compile-time literal, not computed from the sender. The link
                 // between this entry and option 2759 can change only by editing this line or the
                 // table's contents.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2759"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2759"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -151,7 +148,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Option 276 is looked up under exactly "mn:276". That key has no relation to
                 // four-digit keys such as "mn:2765" in the handlers that follow.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:276"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:276"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -163,7 +160,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // An exception from Open leaves the using block, runs Dispose, and then propagates
                 // out of the handler to the Windows Forms event dispatch. None of these handlers
                 // catches anything.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2765"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2765"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -174,7 +171,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // A key that is present with a null value gives the same outcome as an absent key:
                 // both leave Menu null, and the handler cannot tell them apart.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2766"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2766"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -183,7 +180,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2767"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2767"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -192,9 +189,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                // The cast to Hashtable copies nothing. The indexer reads the same table the form
-                // holds, and the read leaves the table's contents unchanged.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2768"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2768"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -203,7 +198,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2769"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2769"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -214,7 +209,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // A click here reads "mn:277" and nothing else, even though the handlers for
                 // "mn:2770" through "mn:2775" sit directly below it.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:277"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:277"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -223,7 +218,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2770"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2770"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -235,7 +230,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The method is public, so code can run it directly, for instance
                 // mn2771_Click(this, EventArgs.Empty), with the same effect as a click. Passing
                 // null for both arguments changes nothing, because neither is read.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2771"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2771"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -244,7 +239,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2772"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2772"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -255,7 +250,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // The as operator also accepts any type derived from TelosMenu, so a table entry
                 // of such a subclass reaches Menu unchanged.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2773"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2773"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -264,7 +259,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2774"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2774"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -275,7 +270,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Hashtable lookups take about the same time on average however many options the
                 // table holds, so adding entries does not noticeably slow this click.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2775"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2775"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -284,7 +279,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2777"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2777"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -295,7 +290,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Every literal in these handlers is distinct, so each handler reaches its own
                 // table entry. Two handlers given the same literal would open the same option.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2778"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2778"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -304,7 +299,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2779"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2779"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -315,7 +310,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Dispose is called even when Menu ended up null, so the menu thread object is
                 // disposed whether or not a matching option exists.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2780"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2780"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -324,7 +319,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2781"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2781"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -336,7 +331,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // To add an item, copy one of these blocks and give the method and the literal the
                 // same new number. Bind the method to the control's Click event. The key must
                 // exist in telosOptions with a TelosMenu value for a menu to be found.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2784"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2784"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -345,7 +340,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2785"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2785"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -356,7 +351,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // The method returns nothing. Its only effects come through Open on the new menu
                 // thread and through Dispose when the using block closes.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2786"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2786"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -365,7 +360,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2787"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2787"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -377,7 +372,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // telosThread may be reassigned between clicks, and this call passes whatever
                 // reference the field holds at this moment. If the field is null then, null is
                 // what Open receives.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2788"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2788"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -386,7 +381,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2798"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2798"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -398,7 +393,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The handlers appear in ascending key order, but that order has no effect. Each
                 // handler is independent and can be moved within the class without changing the
                 // others.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2802"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2802"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -407,7 +402,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2803"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2803"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -418,7 +413,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Menu is the only property set on the menu thread in this handler. It is assigned
                 // exactly once, right after construction and before Open.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2804"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2804"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -427,7 +422,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2805"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2805"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -438,7 +433,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // For instance, when the table holds a TelosMenu under "mn:2806", a click assigns
                 // that same object to Menu. The handler neither copies it nor modifies it.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2806"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2806"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -447,7 +442,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2807"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2807"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -456,10 +451,10 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                // An exception from the Hashtable cast happens before Open is reached. Dispose
+                // An exception from the lookup happens before Open is reached. Dispose
                 // still runs, because the menu thread was already constructed when the using block
                 // began.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2808"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2808"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -468,7 +463,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2809"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2809"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -479,7 +474,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Nothing about the clicked control, such as its text or position, enters the
                 // lookup. Only this literal ties the item to option 281.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:281"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:281"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -488,7 +483,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2819"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2819"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -497,7 +492,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2820"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2820"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -506,7 +501,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2823"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2823"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -515,10 +510,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                // The cast is repeated in every handler instead of being stored once. It is a type
-                // check made on each click, and its outcome depends only on what telosOptions
-                // holds at that moment.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2824"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2824"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -527,7 +519,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2825"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2825"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -536,7 +528,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2826"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2826"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -545,7 +537,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2827"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2827"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -554,7 +546,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2828"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2828"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -563,7 +555,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2829"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2829"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -575,7 +567,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // If Open leaves work running after it returns, that work cannot rely on this menu
                 // thread object staying undisposed, because the using block ends immediately
                 // afterwards.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2830"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2830"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -584,7 +576,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2831"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2831"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -593,7 +585,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2832"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2832"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -602,7 +594,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2833"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2833"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -611,7 +603,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2834"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2834"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -620,7 +612,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2835"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2835"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -632,7 +624,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The handlers differ only in their literal. A change to this sequence, such as
                 // passing a different context to Open, has to be made in every one of them to keep
                 // the items consistent.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2837"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2837"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -641,7 +633,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2838"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2838"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -650,7 +642,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2839"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2839"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -659,7 +651,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2840"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2840"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -668,7 +660,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2841"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2841"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -677,7 +669,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2843"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2843"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -688,7 +680,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // The key keeps the colon after "mn". A table entry written as "mn2844", without
                 // the colon, would not match.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2844"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2844"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -697,7 +689,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2845"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2845"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -706,7 +698,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2846"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2846"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -715,7 +707,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2847"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2847"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -724,7 +716,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2848"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2848"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -733,7 +725,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2849"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2849"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -745,7 +737,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // Every lookup goes through telosOptions. Replacing that field with another
                 // Hashtable therefore redirects all of these items at once, with no change to the
                 // handlers.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2851"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2851"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -754,7 +746,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2852"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2852"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -763,7 +755,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2853"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2853"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -772,7 +764,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2854"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2854"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -781,7 +773,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2855"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2855"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -790,7 +782,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2856"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2856"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -802,7 +794,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // For instance, a click here when the table lacks "mn:2857" goes as follows: the
                 // indexer returns null, as passes the null through, Menu becomes null, and Open
                 // still runs.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2857"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2857"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -811,7 +803,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2860"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2860"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -820,7 +812,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2861"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2861"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -829,7 +821,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2862"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2862"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -838,7 +830,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2863"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2863"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -847,7 +839,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2865"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2865"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -858,7 +850,7 @@ namespace PelsaZa.SGE.Aplicacao
             {
                 // Clicks on different items do not interact. Each uses its own literal and its own
                 // menu thread, and touches the shared fields only to read them.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2867"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2867"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -867,7 +859,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2868"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2868"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -876,7 +868,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2869"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2869"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -885,7 +877,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2871"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2871"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -894,7 +886,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2873"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2873"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -903,7 +895,7 @@ namespace PelsaZa.SGE.Aplicacao
         {
             using (TelosMenuThread menuThread = new TelosMenuThread())
             {
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2875"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2875"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
@@ -915,7 +907,7 @@ namespace PelsaZa.SGE.Aplicacao
                 // The last handler follows the same sequence. "mn:2878" is looked up, the
                 // TelosMenu or null it yields becomes Menu, Open runs against telosThread, and
                 // Dispose follows when the block ends.
-                menuThread.Menu = ((Hashtable)telosOptions)["mn:2878"] as TelosMenu;
+                menuThread.Menu = telosOptions["mn:2878"] as TelosMenu;
                 menuThread.Open(telosThread);
             }
         }
