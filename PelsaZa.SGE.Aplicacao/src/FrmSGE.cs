@@ -1931,7 +1931,7 @@ namespace PelsaZa.SGE.Aplicacao
         /// This link label and the ones below it are only declared here. Each stays null until it
         /// is created and assigned.
         /// </summary>
-        private System.Windows.Forms.LinkLabel btnAterarEmpresaCorrente;
+        private System.Windows.Forms.LinkLabel btnAlterarEmpresaCorrente;
         private System.Windows.Forms.LinkLabel btnVerificarMensagens;
         private System.Windows.Forms.LinkLabel btnAtualizarMsg;
         /// <summary>

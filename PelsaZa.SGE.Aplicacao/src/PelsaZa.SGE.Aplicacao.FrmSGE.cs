@@ -100,15 +100,15 @@ namespace PelsaZa.SGE.Aplicacao
     {
       // A new TelosMenuThread is built for each click. The using block disposes it as soon as Open
       // returns or throws, so no menu thread object outlives the click that created it.
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
         // The as cast yields null instead of throwing when the entry stored under the key is not a
         // TelosMenu. The key is read from telosOptions on every click, and nothing is cached in
         // the handler between clicks.
-        mnuTodos.Menu = telosOptions["mn:874"] as TelosMenu;
+        menuThread.Menu = telosOptions["mn:874"] as TelosMenu;
         // Opens the menu on telosThread. This is the same object whose session tempo_Tick reopens,
         // so every module starts from the window's one shared thread object.
-        mnuTodos.Open(telosThread); 
+        menuThread.Open(telosThread); 
       }
     }
 
@@ -119,564 +119,564 @@ namespace PelsaZa.SGE.Aplicacao
     /// </summary>
     public void mn876_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:876"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:876"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn877_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:877"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:877"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn881_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:881"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:881"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn887_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:887"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:887"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn888_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:888"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:888"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn891_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:891"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:891"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn893_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:893"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:893"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn901_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:901"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:901"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn903_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:903"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:903"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn904_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:904"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:904"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn905_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:905"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:905"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn906_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:906"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:906"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn907_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:907"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:907"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn911_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:911"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:911"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn912_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:912"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:912"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn913_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:913"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:913"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn914_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:914"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:914"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn915_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:915"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:915"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn916_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:916"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:916"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn917_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:917"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:917"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn918_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:918"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:918"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn919_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:919"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:919"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn920_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:920"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:920"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn921_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:921"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:921"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn922_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:922"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:922"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn923_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:923"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:923"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn924_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:924"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:924"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn925_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:925"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:925"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn926_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:926"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:926"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn927_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:927"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:927"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn928_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:928"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:928"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn934_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:934"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:934"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn938_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:938"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:938"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn939_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:939"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:939"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn941_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:941"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:941"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn942_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:942"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:942"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn943_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:943"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:943"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn944_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:944"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:944"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn945_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:945"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:945"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn946_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:946"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:946"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn947_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:947"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:947"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn948_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:948"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:948"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn949_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:949"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:949"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     /// <summary>
-    /// Each handler stands alone because mnuTodos is a local. A click here shares nothing with an
+    /// Each handler stands alone because menuThread is a local. A click here shares nothing with an
     /// earlier click except telosOptions and telosThread.
     /// </summary>
     public void mn950_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:950"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:950"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn951_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:951"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:951"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn952_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:952"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:952"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn953_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:953"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:953"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn954_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:954"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:954"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn955_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:955"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:955"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn956_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:956"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:956"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn958_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:958"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:958"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn959_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:959"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:959"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn962_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:962"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:962"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn965_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:965"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:965"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn973_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:973"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:973"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn974_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:974"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:974"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
@@ -687,120 +687,120 @@ namespace PelsaZa.SGE.Aplicacao
     /// </summary>
     public void mn976_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:976"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:976"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn982_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:982"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:982"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn984_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:984"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:984"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn985_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:985"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:985"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn986_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:986"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:986"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn989_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:989"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:989"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn990_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:990"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:990"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn992_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:992"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:992"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn993_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:993"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:993"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn994_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:994"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:994"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn995_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:995"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:995"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
 
     public void mn997_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:997"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:997"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
@@ -812,10 +812,10 @@ namespace PelsaZa.SGE.Aplicacao
     /// </summary>
     public void mn999_Click(object sender, EventArgs e)
     {
-      using (TelosMenuThread mnuTodos = new TelosMenuThread())
+      using (TelosMenuThread menuThread = new TelosMenuThread())
       {
-        mnuTodos.Menu = telosOptions["mn:999"] as TelosMenu;
-        mnuTodos.Open(telosThread); 
+        menuThread.Menu = telosOptions["mn:999"] as TelosMenu;
+        menuThread.Open(telosThread); 
       }
     }
 
