@@ -30,13 +30,9 @@ namespace PelsaZa.SGE.Aplicacao {
 			get {return base.TelosFooterSignCtrl;} }
 		System.Windows.Forms.Control.ControlCollection IFrmTelosNet.FormControls {
 			get {return base.FormControls;} }
-		/// <summary>
-		/// Size goes through a Form cast so that Form.Size is read and set, not this interface
-		/// member again, which would recurse.
-		/// </summary>
 		System.Drawing.Size IFrmTelosNet.Size {
-			get {return ((System.Windows.Forms.Form)this).Size; }
-			set {((System.Windows.Forms.Form)this).Size = value; }
+			get {return this.Size; }
+			set {this.Size = value; }
 		}
 	}
 }
